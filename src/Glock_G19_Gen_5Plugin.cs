@@ -8,9 +8,14 @@ using FistVR;
 namespace ElreBex.Glock_G19_Gen_5
 
 {
+    [BepInPlugin("ElreBex.Glock_G19_Gen_5", "Glock_G19_Gen_5", "1.0.0")]
     public partial class Glock_G19_Gen_5Plugin : BaseUnityPlugin
 
     {
+        internal new static BepInEx.Logging.ManualLogSource Logger;
+
+        private static readonly string BasePath;
+
         public Glock_G19_Gen_5Plugin()
         {
         }
@@ -29,7 +34,7 @@ namespace ElreBex.Glock_G19_Gen_5
 #pragma warning disable CS0612
             // Patches go in before the assets are registered, so patched code is in place by the
             // time the loader brings in the weapon.
-            HarmonyLib.Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "ElreBex.Glock_G19_Gen_5");
+            new HarmonyLib.Harmony("ElreBex.Glock_G19_Gen_5").PatchAll(Assembly.GetExecutingAssembly());
 #pragma warning restore CS0612
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "ElreBex.Glock_G19_Gen_5", "", "", "h3vr.elrebex.glock19gen5", "");
         }
