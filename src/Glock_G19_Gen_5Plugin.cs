@@ -31,11 +31,9 @@ namespace ElreBex.Glock_G19_Gen_5
 
         private void LoadAssets()
         {
-#pragma warning disable CS0612
             // Patches go in before the assets are registered, so patched code is in place by the
             // time the loader brings in the weapon.
             new HarmonyLib.Harmony("ElreBex.Glock_G19_Gen_5").PatchAll(Assembly.GetExecutingAssembly());
-#pragma warning restore CS0612
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "ElreBex.Glock_G19_Gen_5", "", "", "h3vr.elrebex.glock19gen5", "");
         }
         static Glock_G19_Gen_5Plugin()
